@@ -1,6 +1,5 @@
 #:project ../src/WaiverApi/WaiverApi.csproj
 #:property PublishAot=false
-using ACL.Units;
 using GarreMex.Waiver.Api;
 using System.Text.Json;
 

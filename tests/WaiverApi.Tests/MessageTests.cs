@@ -1,4 +1,3 @@
-using ACL.Units;
 using System.Text.Json;
 using Xunit;
 
