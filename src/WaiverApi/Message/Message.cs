@@ -1,6 +1,3 @@
-using ACL.API;
-using System.Text.Json;
-
 namespace GarreMex.Waiver.Api;
 
 public record Message<T> : ACL.API.Message<T>

@@ -1,6 +1,4 @@
 using ACL.Units;
-using System.Text.Json;
-using System.Text.Json.Serialization;
 
 namespace GarreMex.Waiver.Api;
 
